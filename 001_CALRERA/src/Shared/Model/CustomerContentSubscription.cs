@@ -1,0 +1,113 @@
+using System;
+using System.Collections.Generic;
+using Ardalis.SmartEnum;
+using Humanizer;
+
+namespace CALRERA.Shared.Model;
+
+/// <summary>
+/// A subscription held by one customer, copied from a parent ContentSubscription, with its period,
+/// budget and parameters.
+/// </summary>
+public class CustomerContentSubscription
+{
+    public int Id { get; set; } = 0;
+
+    /// <summary>
+    /// Same as parent since immutable
+    /// </summary>
+    public string Name { get; set; }
+    /// <summary>
+    /// Same as parent since immutable
+    /// </summary>
+    public string Description { get; set; }
+    /// <summary>
+    /// Same as parent since immutable
+    /// </summary>
+    public string Notes { get; set; }
+    /// <summary>
+    /// Parent subscription
+    /// </summary>
+    public int ContentSubscriptionId { get; init; } = 0;
+    /// <summary>
+    /// Related customer
+    /// </summary>
+    public int CustomerId { get; init; } = 0;
+
+    /// <summary>
+    /// Type of period used for subscription period validity
+    /// </summary>
+    public SubscriptionPeriodType SubscriptionPeriodType { get; set; }
+    /// <summary>
+    /// Value of the Subscription Period
+    /// </summary>
+    public int SubscriptionPeriodValue { get; set; }
+    /// <summary>
+    /// Subscription period
+    /// </summary>
+    public TimeSpan SubscriptionPeriod { 
+        // Daily gives whole days. Monthly is measured from the current UTC time, so one month is
+        // 28 to 31 days depending on when it is read. Any other type gives zero.
+        get { 
+            if(SubscriptionPeriodType == SubscriptionPeriodType.Daily){
+                return TimeSpan.FromDays(SubscriptionPeriodValue);
+            } else if(SubscriptionPeriodType == SubscriptionPeriodType.Monthly){
+                var now = DateTime.UtcNow;
+                return now.AddMonths(SubscriptionPeriodValue) - now;
+            }
+            return TimeSpan.Zero;
+        } }
+    /// <summary>
+    /// Pretty string to show subscription period in a human readable format
+    /// </summary>
+	public string SubscriptionPeriodText
+	{
+		// 365 days or more is read as years, 30 to 364 days as months, under 1 day as "1 Day", and
+		// anything else goes to Humanizer. For example, 400 days gives "1 Years", and a one-month
+		// period of 31 days gives "1 Months", because only an exact division hits the singular
+		// text.
+		get
+		{
+			if (SubscriptionPeriod.TotalDays >= 365)
+			{
+				double years = SubscriptionPeriod.TotalDays / 365;
+				if (years == 1d)
+					return "12 Months";
+
+				return $"{(int)years} Years";
+			}
+			else if (SubscriptionPeriod.TotalDays < 365)
+			{
+				if (SubscriptionPeriod.TotalDays >= 30)
+				{
+					double months = SubscriptionPeriod.TotalDays / 30;
+					if (months == 1d)
+						return "1 Month";
+
+					return $"{(int)months} Months";
+				}
+			} 
+			// This also covers a zero period, which comes from an unknown period type.
+			if(SubscriptionPeriod.TotalDays < 1)
+            {
+                return "1 Day";
+            }
+			return SubscriptionPeriod.Humanize();
+		}
+	}
+	public Amount? Budget { get; set; } = null;
+    public List<CustomerContentSubscriptionParameter> Parameters { get; set; }
+
+}
+
+/// <summary>
+/// Values are stored and looked up by number, so they must stay stable.
+/// </summary>
+public class SubscriptionPeriodType : SmartEnum<SubscriptionPeriodType>
+{
+    public SubscriptionPeriodType(string name, int value) : base(name, value)
+    {
+    }
+    public static SubscriptionPeriodType Daily = new(nameof(Daily), 10);
+    public static SubscriptionPeriodType Monthly = new(nameof(Monthly), 20);
+}

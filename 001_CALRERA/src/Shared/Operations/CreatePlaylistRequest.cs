@@ -1,0 +1,10 @@
+namespace CALRERA.Shared.Operations;
+
+/// <summary>
+/// Carries only a name and description.
+/// </summary>
+public class CreatePlaylistRequest
+{
+    public string Name { get; set; }
+    public string Description { get; set; }
+}
