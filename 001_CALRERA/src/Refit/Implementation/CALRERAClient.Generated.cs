@@ -1,6 +1,6 @@
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedCALRERA_Shared
     {
         /// <summary>
         /// This is the proxy for ITMCClient, which fetches content details by Guid.
@@ -10,7 +10,7 @@ namespace Refit.Implementation
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        class TMCSDKManagementITMCClient : global::CALRERA.SDK.Management.ITMCClient
+        class CALRERASDKManagementITMCClient : global::CALRERA.SDK.Management.ITMCClient
         {
             /// <summary>
             /// Set once in the constructor; this is the source of the per-method request functions.
@@ -20,7 +20,7 @@ namespace Refit.Implementation
             /// <summary>
             /// The client and builder are stored without checks.
             /// </summary>
-            public TMCSDKManagementITMCClient(System.Net.Http.HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementITMCClient(System.Net.Http.HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;

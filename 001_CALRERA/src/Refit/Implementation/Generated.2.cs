@@ -9,14 +9,14 @@ using System.Net.Http.Headers;
 using Refit;
 namespace Refit.Implementation {
     #pragma warning disable
-    internal static partial class Generated {
+    internal static partial class GeneratedCALRERA_Shared {
         /// <inheritdoc />
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [Obfuscation(Exclude=true)]
         [EditorBrowsable(EditorBrowsableState.Never)]
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        private class TMCSDKManagementICustomerWebsiteApiClient : global::CALRERA.SDK.Management.ICustomerWebsiteApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
+        private class CALRERASDKManagementICustomerWebsiteApiClient : global::CALRERA.SDK.Management.ICustomerWebsiteApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
             /// <inheritdoc />
             public System.Net.Http.HttpClient Client { get; }
             /// <summary>
@@ -26,7 +26,7 @@ namespace Refit.Implementation {
             readonly IRequestBuilder requestBuilder;
 
             /// <inheritdoc />
-            public TMCSDKManagementICustomerWebsiteApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementICustomerWebsiteApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 // The HttpClient is stored as given and used for every request; its base address
                 // and any authorization handlers must already be set up, since nothing here adds
@@ -144,7 +144,7 @@ namespace Refit.Implementation {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        private class TMCSDKManagementIDealsApiClient : global::CALRERA.SDK.Management.IDealsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
+        private class CALRERASDKManagementIDealsApiClient : global::CALRERA.SDK.Management.IDealsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
             /// <inheritdoc />
             public System.Net.Http.HttpClient Client { get; }
             /// <summary>
@@ -154,7 +154,7 @@ namespace Refit.Implementation {
             readonly IRequestBuilder requestBuilder;
 
             /// <inheritdoc />
-            public TMCSDKManagementIDealsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementIDealsApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 // The HttpClient is used as given for each deal request; base address and auth
                 // must be set up by whoever constructs this client.
@@ -227,7 +227,7 @@ namespace Refit.Implementation {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        private class TMCSDKManagementIIFESystemApiClient : global::CALRERA.SDK.Management.IIFESystemApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
+        private class CALRERASDKManagementIIFESystemApiClient : global::CALRERA.SDK.Management.IIFESystemApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
             /// <inheritdoc />
             public System.Net.Http.HttpClient Client { get; }
             /// <summary>
@@ -236,7 +236,7 @@ namespace Refit.Implementation {
             readonly IRequestBuilder requestBuilder;
 
             /// <inheritdoc />
-            public TMCSDKManagementIIFESystemApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementIIFESystemApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 // The HttpClient is stored as given; no headers or base address are added here.
                 Client = client;
@@ -321,7 +321,7 @@ namespace Refit.Implementation {
         [EditorBrowsable(EditorBrowsableState.Never)]
         [ExcludeFromCodeCoverage]
         [DebuggerNonUserCode]
-        private partial class TMCSDKManagementILabsApiClient : global::CALRERA.SDK.Management.ILabsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
+        private partial class CALRERASDKManagementILabsApiClient : global::CALRERA.SDK.Management.ILabsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
             /// <inheritdoc />
             public System.Net.Http.HttpClient Client { get; }
             /// <summary>
@@ -331,7 +331,7 @@ namespace Refit.Implementation {
             readonly IRequestBuilder requestBuilder;
 
             /// <inheritdoc />
-            public TMCSDKManagementILabsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementILabsApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 // The HttpClient is stored as given for all lab requests.
                 Client = client;
@@ -442,7 +442,7 @@ namespace Refit.Implementation {
             }
         }
 
-        private partial class TMCSDKManagementICustomersApiClient : global::CALRERA.SDK.Management.ICustomersApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
+        private partial class CALRERASDKManagementICustomersApiClient : global::CALRERA.SDK.Management.ICustomersApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient {
             /// <summary>
             /// The customer id is an int here and precedes the request, matching the Type array.
             /// </summary>

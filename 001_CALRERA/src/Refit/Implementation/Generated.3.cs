@@ -16,12 +16,7 @@ namespace Refit.Implementation
     using global::System.Runtime.CompilerServices;
     using global::Refit;
 
-    [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
-    [global::System.Diagnostics.DebuggerNonUserCode]
-    [global::CALRERA.SharedRefitInternalGenerated.Preserve]
-    [global::System.Reflection.Obfuscation(Exclude = true)]
-    [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-    static partial class Generated
+    static partial class GeneratedCALRERA_Shared
     {
         /// <summary>
         /// This class carries the proposal calls. Every method follows one pattern: pack the
@@ -33,7 +28,7 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude = true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        class TMCSDKManagementIProposalApiClient : global::CALRERA.SDK.Management.IProposalApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        class CALRERASDKManagementIProposalApiClient : global::CALRERA.SDK.Management.IProposalApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <summary>
             /// The one HttpClient is used by every call on this instance. Its base address and
@@ -51,7 +46,7 @@ namespace Refit.Implementation
             /// Neither argument is checked for null. A null client or builder only fails at the
             /// first call, not here.
             /// </summary>
-            public TMCSDKManagementIProposalApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
+            public CALRERASDKManagementIProposalApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
             {
                 this.client = client;
                 this.requestBuilder = requestBuilder;
@@ -322,7 +317,7 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude = true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        class TMCSDKManagementIPurchaseOrderApiClient : global::CALRERA.SDK.Management.IPurchaseOrderApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        class CALRERASDKManagementIPurchaseOrderApiClient : global::CALRERA.SDK.Management.IPurchaseOrderApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <summary>
             /// This HttpClient is separate from the proposal client's field, even though the two
@@ -331,7 +326,7 @@ namespace Refit.Implementation
             private readonly global::System.Net.Http.HttpClient client;
             private readonly global::Refit.IRequestBuilder requestBuilder;
             
-            public TMCSDKManagementIPurchaseOrderApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
+            public CALRERASDKManagementIPurchaseOrderApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
             {
                 // The constructor only stores its arguments. Validation happens, if at all, when
                 // the request builder runs.
@@ -449,7 +444,7 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude = true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        partial class TMCSDKManagementIScreeningApiClient : global::CALRERA.SDK.Management.IScreeningApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        partial class CALRERASDKManagementIScreeningApiClient : global::CALRERA.SDK.Management.IScreeningApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <summary>
             /// The screening client is declared partial, so other declarations of the class may add
@@ -462,7 +457,7 @@ namespace Refit.Implementation
             /// The constructor has the same contract as the other clients: it stores its arguments
             /// with no null checks.
             /// </summary>
-            public TMCSDKManagementIScreeningApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
+            public CALRERASDKManagementIScreeningApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
             {
                 this.client = client;
                 this.requestBuilder = requestBuilder;

@@ -17,9 +17,9 @@ namespace Refit.Implementation
     using global::System.Runtime.CompilerServices;
     using global::Refit;
 
-    internal static partial class Generated
+    internal static partial class GeneratedCALRERA_Shared
     {
-        partial class TMCSDKManagementIUserTasksApiClient : global::CALRERA.SDK.Management.IUserTasksApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        partial class CALRERASDKManagementIUserTasksApiClient : global::CALRERA.SDK.Management.IUserTasksApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <inheritdoc />
             Task<global::CodeBlocks.Web.Operations.OperationResult> global::CALRERA.SDK.Management.IUserTasksApiClient.EditUserTask(int id, global::CALRERA.Shared.Operations.EditUserTaskRequest request)
@@ -64,7 +64,7 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude = true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        class TMCSDKManagementIVendorsApiClient : global::CALRERA.SDK.Management.IVendorsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        class CALRERASDKManagementIVendorsApiClient : global::CALRERA.SDK.Management.IVendorsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <summary>
             /// The builder turns each interface method into a request function. It is shared state,
@@ -78,7 +78,7 @@ namespace Refit.Implementation
             /// </summary>
             public System.Net.Http.HttpClient Client { get; }
             /// <inheritdoc />
-            public TMCSDKManagementIVendorsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementIVendorsApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 // Neither argument is null-checked. A null client or builder only shows up on the
                 // first API call, not when the object is built.
@@ -405,7 +405,7 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude = true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        class TMCSDKManagementMediaContentsV2IMediaContentsApiClient : global::CALRERA.SDK.Management.MediaContents.V2.IMediaContentsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        class CALRERASDKManagementMediaContentsV2IMediaContentsApiClient : global::CALRERA.SDK.Management.MediaContents.V2.IMediaContentsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             readonly IRequestBuilder requestBuilder;
 
@@ -415,7 +415,7 @@ namespace Refit.Implementation
             /// </summary>
             public System.Net.Http.HttpClient Client { get; }
             /// <inheritdoc />
-            public TMCSDKManagementMediaContentsV2IMediaContentsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementMediaContentsV2IMediaContentsApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;
@@ -446,7 +446,7 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude = true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        partial class TMCSDKManagementPlaylistsV2IPlaylistsApiClient : global::CALRERA.SDK.Management.Playlists.V2.IPlaylistsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        partial class CALRERASDKManagementPlaylistsV2IPlaylistsApiClient : global::CALRERA.SDK.Management.Playlists.V2.IPlaylistsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <summary>
             /// The playlist client keeps the shared builder read-only.
@@ -455,7 +455,7 @@ namespace Refit.Implementation
 
             public System.Net.Http.HttpClient Client { get; }
             /// <inheritdoc />
-            public TMCSDKManagementPlaylistsV2IPlaylistsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementPlaylistsV2IPlaylistsApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 // Neither argument is checked for null. Failures surface on the first call.
                 Client = client;

@@ -1,9 +1,9 @@
 #pragma warning disable
 namespace Refit.Implementation
 {
-    static partial class Generated
+    static partial class GeneratedCALRERA_Shared
     {
-        partial class TMCSDKManagementProposalsV2IProposalsApiClient : CALRERA.SDK.Management.Proposals.V2.IProposalsApiClient
+        partial class CALRERASDKManagementProposalsV2IProposalsApiClient : CALRERA.SDK.Management.Proposals.V2.IProposalsApiClient
         {
             
             ///<inheritdoc />

@@ -1,8 +1,8 @@
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedCALRERA_Shared
     {
-        private partial class TMCSDKManagementProposalsV2IProposalsApiClient : global::CALRERA.SDK.Management.Proposals.V2.IProposalsApiClient
+        private partial class CALRERASDKManagementProposalsV2IProposalsApiClient : global::CALRERA.SDK.Management.Proposals.V2.IProposalsApiClient
         {
             /// <summary>
             /// Explicit interface implementation. Refit resolves the request by method name plus
@@ -36,7 +36,7 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        private class TMCSDKManagementProposalsV3IProposalV3ApiClient : global::CALRERA.SDK.Management.Proposals.V3.IProposalV3ApiClient
+        private class CALRERASDKManagementProposalsV3IProposalV3ApiClient : global::CALRERA.SDK.Management.Proposals.V3.IProposalV3ApiClient
         {
             /// <summary>
             /// The request builder is shared and must not be null. Every call asks it for the
@@ -48,7 +48,7 @@ namespace Refit.Implementation
             /// Client and requestBuilder are stored without checks. A null here only surfaces on
             /// the first request.
             /// </summary>
-            public TMCSDKManagementProposalsV3IProposalV3ApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
+            public CALRERASDKManagementProposalsV3IProposalV3ApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;
@@ -116,7 +116,7 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        private class TMCSDKManagementPurchaseOrdersV2IPurchaseOrdersApiClient : global::CALRERA.SDK.Management.PurchaseOrders.V2.IPurchaseOrdersApiClient
+        private class CALRERASDKManagementPurchaseOrdersV2IPurchaseOrdersApiClient : global::CALRERA.SDK.Management.PurchaseOrders.V2.IPurchaseOrdersApiClient
         {
             private readonly global::Refit.IRequestBuilder requestBuilder;
             public global::System.Net.Http.HttpClient Client { get; }
@@ -124,7 +124,7 @@ namespace Refit.Implementation
             /// Same construction contract as the other generated clients: the HttpClient supplies
             /// the base address and handlers, and the builder supplies the request mapping.
             /// </summary>
-            public TMCSDKManagementPurchaseOrdersV2IPurchaseOrdersApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
+            public CALRERASDKManagementPurchaseOrdersV2IPurchaseOrdersApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;
@@ -168,11 +168,11 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        private class TMCSDKManagementSuperAdminV2ISuperAdminApiClient : global::CALRERA.SDK.Management.SuperAdmin.V2.ISuperAdminApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        private class CALRERASDKManagementSuperAdminV2ISuperAdminApiClient : global::CALRERA.SDK.Management.SuperAdmin.V2.ISuperAdminApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             private readonly global::Refit.IRequestBuilder requestBuilder;
             public global::System.Net.Http.HttpClient Client { get; }
-            public TMCSDKManagementSuperAdminV2ISuperAdminApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
+            public CALRERASDKManagementSuperAdminV2ISuperAdminApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;
@@ -212,11 +212,11 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        private class TMCSDKManagementUsersV2IUserApiClient : global::CALRERA.SDK.Management.Users.V2.IUserApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        private class CALRERASDKManagementUsersV2IUserApiClient : global::CALRERA.SDK.Management.Users.V2.IUserApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             private readonly global::Refit.IRequestBuilder requestBuilder;
             public global::System.Net.Http.HttpClient Client { get; }
-            public TMCSDKManagementUsersV2IUserApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
+            public CALRERASDKManagementUsersV2IUserApiClient(global::System.Net.Http.HttpClient client, global::Refit.IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;

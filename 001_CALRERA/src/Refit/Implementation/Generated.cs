@@ -22,7 +22,7 @@ namespace Refit.Implementation
     [CALRERA.SharedRefitInternalGenerated.Preserve]
     [global::System.Reflection.Obfuscation(Exclude=true)]
     [EditorBrowsable(EditorBrowsableState.Never)]
-    static partial class Generated
+    static partial class GeneratedCALRERA_Shared
     {
         /// <summary>
         /// Implements CALRERA.SDK.Management.Authorization.V2.IAuthorizationApiClient by forwarding
@@ -35,7 +35,7 @@ namespace Refit.Implementation
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        class TMCSDKManagementAuthorizationV2IAuthorizationApiClient : CALRERA.SDK.Management.Authorization.V2.IAuthorizationApiClient
+        class CALRERASDKManagementAuthorizationV2IAuthorizationApiClient : CALRERA.SDK.Management.Authorization.V2.IAuthorizationApiClient
         {
             
             /// <summary>
@@ -48,7 +48,7 @@ namespace Refit.Implementation
             /// The client and builder are stored as given, with no null check here. A null value
             /// only surfaces when the first call is made.
             /// </summary>
-            public TMCSDKManagementAuthorizationV2IAuthorizationApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementAuthorizationV2IAuthorizationApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;
@@ -156,7 +156,7 @@ namespace Refit.Implementation
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        class TMCSDKManagementFleetUnitsV2IContractsApiClient : CALRERA.SDK.Management.FleetUnits.V2.IContractsApiClient
+        class CALRERASDKManagementFleetUnitsV2IContractsApiClient : CALRERA.SDK.Management.FleetUnits.V2.IContractsApiClient
         {
             
             /// <summary>
@@ -165,7 +165,7 @@ namespace Refit.Implementation
             /// </summary>
             public HttpClient Client { get; }
             readonly IRequestBuilder requestBuilder;
-            public TMCSDKManagementFleetUnitsV2IContractsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementFleetUnitsV2IContractsApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;
@@ -368,7 +368,7 @@ namespace Refit.Implementation
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        class TMCSDKManagementCustomersV2ICustomersApiClient : CALRERA.SDK.Management.Customers.V2.ICustomersApiClient, CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        class CALRERASDKManagementCustomersV2ICustomersApiClient : CALRERA.SDK.Management.Customers.V2.ICustomersApiClient, CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             
             /// <summary>
@@ -376,7 +376,7 @@ namespace Refit.Implementation
             /// </summary>
             public HttpClient Client { get; }
             readonly IRequestBuilder requestBuilder;
-            public TMCSDKManagementCustomersV2ICustomersApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementCustomersV2ICustomersApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;
@@ -422,7 +422,7 @@ namespace Refit.Implementation
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        partial class TMCSDKManagementFleetUnitsV2IFleetUnitApiClient : CALRERA.SDK.Management.FleetUnits.V2.IFleetUnitApiClient
+        partial class CALRERASDKManagementFleetUnitsV2IFleetUnitApiClient : CALRERA.SDK.Management.FleetUnits.V2.IFleetUnitApiClient
         {
             
             /// <summary>
@@ -432,7 +432,7 @@ namespace Refit.Implementation
             /// </summary>
             public HttpClient Client { get; }
             readonly IRequestBuilder requestBuilder;
-            public TMCSDKManagementFleetUnitsV2IFleetUnitApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementFleetUnitsV2IFleetUnitApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;

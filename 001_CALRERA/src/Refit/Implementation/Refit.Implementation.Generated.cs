@@ -18,9 +18,9 @@ using CALRERA.Shared.Operations.V2;
 using CALRERA.Shared.Operations.V2.Customers.Operations;
 using CALRERA.Shared.Operations;
 
-static partial class Generated
+static partial class GeneratedCALRERA_Shared
 {
-    partial class TMCSDKManagementFleetUnitsV2IFleetUnitApiClient : global::CALRERA.SDK.Management.FleetUnits.V2.IFleetUnitApiClient
+    partial class CALRERASDKManagementFleetUnitsV2IFleetUnitApiClient : global::CALRERA.SDK.Management.FleetUnits.V2.IFleetUnitApiClient
     {
         public Task<OperationResult<CustomerMapping>> GetCustomerFleetUnitMapping(int id, string mappingType)
         {
@@ -104,7 +104,7 @@ static partial class Generated
     [global::CALRERA.SharedRefitInternalGenerated.Preserve]
     [System.Reflection.Obfuscation(Exclude = true)]
     [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    class TMCSDKManagementIAirplaneTypesApiClient : global::CALRERA.SDK.Management.IAirplaneTypesApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+    class CALRERASDKManagementIAirplaneTypesApiClient : global::CALRERA.SDK.Management.IAirplaneTypesApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
     {
         /// <summary>
         /// The builder is fixed at construction and shared by every call on this instance; each
@@ -116,7 +116,7 @@ static partial class Generated
         /// Both dependencies are stored as given, with no null check here, so a missing client or
         /// builder surfaces only when the first call runs.
         /// </summary>
-        public TMCSDKManagementIAirplaneTypesApiClient(HttpClient client, IRequestBuilder requestBuilder)
+        public CALRERASDKManagementIAirplaneTypesApiClient(HttpClient client, IRequestBuilder requestBuilder)
         {
             Client = client;
             this.requestBuilder = requestBuilder;
@@ -194,7 +194,7 @@ static partial class Generated
     [global::CALRERA.SharedRefitInternalGenerated.Preserve]
     [System.Reflection.Obfuscation(Exclude = true)]
     [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    class TMCSDKManagementIAnalyticsApiClient : global::CALRERA.SDK.Management.IAnalyticsApiClient
+    class CALRERASDKManagementIAnalyticsApiClient : global::CALRERA.SDK.Management.IAnalyticsApiClient
     {
         /// <summary>
         /// Unlike the airplane-types and catalogs classes, this one implements only
@@ -202,7 +202,7 @@ static partial class Generated
         /// </summary>
         readonly IRequestBuilder requestBuilder;
 
-        public TMCSDKManagementIAnalyticsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+        public CALRERASDKManagementIAnalyticsApiClient(HttpClient client, IRequestBuilder requestBuilder)
         {
             Client = client;
             this.requestBuilder = requestBuilder;
@@ -242,11 +242,11 @@ static partial class Generated
     [global::CALRERA.SharedRefitInternalGenerated.Preserve]
     [System.Reflection.Obfuscation(Exclude = true)]
     [System.ComponentModel.EditorBrowsable(EditorBrowsableState.Never)]
-    partial class TMCSDKManagementICatalogsApiClient : global::CALRERA.SDK.Management.ICatalogsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+    partial class CALRERASDKManagementICatalogsApiClient : global::CALRERA.SDK.Management.ICatalogsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
     {
         readonly IRequestBuilder requestBuilder;
 
-        public TMCSDKManagementICatalogsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+        public CALRERASDKManagementICatalogsApiClient(HttpClient client, IRequestBuilder requestBuilder)
         {
             Client = client;
             this.requestBuilder = requestBuilder;

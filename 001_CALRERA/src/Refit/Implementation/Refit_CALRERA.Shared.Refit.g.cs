@@ -13,9 +13,9 @@ namespace Refit.Implementation
     using System.Threading.Tasks;
     using global::Refit;
 
-    internal static partial class Generated
+    internal static partial class GeneratedCALRERA_Shared
     {
-        private partial class TMCSDKManagementPlaylistsV2IPlaylistsApiClient : global::CALRERA.SDK.Management.Playlists.V2.IPlaylistsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        private partial class CALRERASDKManagementPlaylistsV2IPlaylistsApiClient : global::CALRERA.SDK.Management.Playlists.V2.IPlaylistsApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <inheritdoc />
             public Task<global::CodeBlocks.Web.Operations.OperationResult> BatchDeletePlaylistContent(int id, global::CALRERA.Shared.Operations.V2.Playlists.BatchDeletePlaylistContentRequest request)
@@ -205,12 +205,12 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private class TMCSDKManagementProjectsV2IProjectsApiClient : global::CALRERA.SDK.Management.Projects.V2.IProjectsApiClient
+        private class CALRERASDKManagementProjectsV2IProjectsApiClient : global::CALRERA.SDK.Management.Projects.V2.IProjectsApiClient
         {
             readonly global::Refit.IRequestBuilder requestBuilder;
             public HttpClient Client { get; }
 
-            public TMCSDKManagementProjectsV2IProjectsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementProjectsV2IProjectsApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;
@@ -236,12 +236,12 @@ namespace Refit.Implementation
         [global::CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [EditorBrowsable(EditorBrowsableState.Never)]
-        private partial class TMCSDKManagementProposalsV2IProposalsApiClient : global::CALRERA.SDK.Management.Proposals.V2.IProposalsApiClient
+        private partial class CALRERASDKManagementProposalsV2IProposalsApiClient : global::CALRERA.SDK.Management.Proposals.V2.IProposalsApiClient
         {
             readonly global::Refit.IRequestBuilder requestBuilder;
             public HttpClient Client { get; }
 
-            public TMCSDKManagementProposalsV2IProposalsApiClient(HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementProposalsV2IProposalsApiClient(HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;

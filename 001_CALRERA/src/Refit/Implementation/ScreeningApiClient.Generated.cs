@@ -1,8 +1,8 @@
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedCALRERA_Shared
     {
-        partial class TMCSDKManagementIScreeningApiClient : global::CALRERA.SDK.Management.IScreeningApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        partial class CALRERASDKManagementIScreeningApiClient : global::CALRERA.SDK.Management.IScreeningApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <inheritdoc />
             public global::System.Threading.Tasks.Task<CodeBlocks.Web.Operations.OperationResult<global::CALRERA.Shared.Model.ScreeningProcessDetail>> UpdateScreeningProcess(long screeningProcessId, global::CALRERA.Shared.Operations.UpdateScreeningProcessRequest request)

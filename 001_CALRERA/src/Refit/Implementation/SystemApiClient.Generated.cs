@@ -1,6 +1,6 @@
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedCALRERA_Shared
     {
         /// <summary>
         /// This is the proxy for ISystemApiClient. Every member packs its arguments and delegates
@@ -11,7 +11,7 @@ namespace Refit.Implementation
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        class TMCSDKManagementISystemApiClient : global::CALRERA.SDK.Management.ISystemApiClient
+        class CALRERASDKManagementISystemApiClient : global::CALRERA.SDK.Management.ISystemApiClient
         {
             /// <summary>
             /// The request builder is set once in the constructor. Every call asks it for the
@@ -23,7 +23,7 @@ namespace Refit.Implementation
             /// Both dependencies are stored as given. This constructor does not check them for
             /// null, so a null one fails at the first call.
             /// </summary>
-            public TMCSDKManagementISystemApiClient(System.Net.Http.HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementISystemApiClient(System.Net.Http.HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;

@@ -1,13 +1,13 @@
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedCALRERA_Shared
     {
         [global::System.Diagnostics.CodeAnalysis.ExcludeFromCodeCoverage]
         [global::System.Diagnostics.DebuggerNonUserCode]
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        partial class TMCSDKManagementIUserTasksApiClient : global::CALRERA.SDK.Management.IUserTasksApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        partial class CALRERASDKManagementIUserTasksApiClient : global::CALRERA.SDK.Management.IUserTasksApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <summary>
             /// Assigned once in the constructor and used by every member.
@@ -17,7 +17,7 @@ namespace Refit.Implementation
             /// <summary>
             /// Both dependencies are stored as given, with no null check.
             /// </summary>
-            public TMCSDKManagementIUserTasksApiClient(System.Net.Http.HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementIUserTasksApiClient(System.Net.Http.HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;

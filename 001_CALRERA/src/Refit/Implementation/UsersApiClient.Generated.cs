@@ -1,6 +1,6 @@
 namespace Refit.Implementation
 {
-    internal static partial class Generated
+    internal static partial class GeneratedCALRERA_Shared
     {
         /// <summary>
         /// This is the proxy for IUsersApiClient; users are identified by string ids.
@@ -10,7 +10,7 @@ namespace Refit.Implementation
         [CALRERA.SharedRefitInternalGenerated.Preserve]
         [global::System.Reflection.Obfuscation(Exclude=true)]
         [global::System.ComponentModel.EditorBrowsable(global::System.ComponentModel.EditorBrowsableState.Never)]
-        class TMCSDKManagementIUsersApiClient : global::CALRERA.SDK.Management.IUsersApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
+        class CALRERASDKManagementIUsersApiClient : global::CALRERA.SDK.Management.IUsersApiClient, global::CALRERA.SDK.Common.Clients.IAuthorizedApiClient
         {
             /// <summary>
             /// Assigned once; used by every member below.
@@ -20,7 +20,7 @@ namespace Refit.Implementation
             /// <summary>
             /// Neither argument is checked for null here.
             /// </summary>
-            public TMCSDKManagementIUsersApiClient(System.Net.Http.HttpClient client, IRequestBuilder requestBuilder)
+            public CALRERASDKManagementIUsersApiClient(System.Net.Http.HttpClient client, IRequestBuilder requestBuilder)
             {
                 Client = client;
                 this.requestBuilder = requestBuilder;

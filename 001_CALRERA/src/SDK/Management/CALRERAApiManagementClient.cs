@@ -1,9 +1,5 @@
 using Refit;
-using CodeBlocks.Web.ApiHttpClients;
 using CodeBlocks.Core.Infrastructure.Messaging;
-using Polly;
-using Serilog;
-using Microsoft.Rest;
 using System.Net.Http;
 using CALRERA.Shared.Model;
 

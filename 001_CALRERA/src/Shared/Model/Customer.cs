@@ -1,4 +1,3 @@
-using CodeBlocks.Web.Securities.Users;
 
 namespace CALRERA.Shared.Model
 {

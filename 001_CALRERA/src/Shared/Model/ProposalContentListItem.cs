@@ -1,5 +1,3 @@
-using CALRERA.Shared.Services;
-using CodeBlocks.Core.Services;
 
 namespace CALRERA.Shared.Model
 {

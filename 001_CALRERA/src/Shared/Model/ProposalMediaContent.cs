@@ -1,4 +1,3 @@
-using CodeBlocks.Web.Services.Download;
 
 namespace CALRERA.Shared.Model;
 

@@ -1,4 +1,3 @@
-using CALRERA.Shared.Constants;
 
 namespace CALRERA.Shared.Model
 {

@@ -1,6 +1,5 @@
 using CodeBlocks.Web;
 using CodeBlocks.Web.Operations;
-using CALRERA.Shared.Model.Enums;
 
 namespace CALRERA.Shared.Operations
 {

@@ -1,5 +1,4 @@
 using System;
-using CALRERA.Shared.Model.Enums;
 
 namespace CALRERA.Shared.Operations
 {

@@ -10,7 +10,7 @@ using OperationsV2 = CALRERA.Shared.Operations.V2;
 /// <summary>
 /// Specifies a API http client for proposals.
 /// </summary>
-public interface IProposalsApiClient
+public partial interface IProposalsApiClient
 {
     /// <summary>
     /// Content sorting search is a POST with a body rather than a GET with query parameters, so the

@@ -1,0 +1,25 @@
+using CodeBlocks.Web.Operations;
+using Refit;
+using CALRERA.SDK.Common.Clients;
+using CALRERA.Shared.Model;
+using CALRERA.Shared.Operations;
+
+namespace CALRERA.SDK.Management;
+
+/// <summary>
+/// Refit contract written from its checked-in implementation; routes follow the V1/V2 conventions of the other clients.
+/// </summary>
+public interface IScreeningApiClient : IAuthorizedApiClient
+{
+    [Get("/api/screening/{screeningProcessId}")]
+    Task<OperationResult<ScreeningProcessDetail>> GetScreeningProcessDetail(long screeningProcessId);
+
+    [Put("/api/screening/{screeningProcessId}")]
+    Task<OperationResult<ScreeningProcessDetail>> UpdateScreeningProcess(long screeningProcessId, [Body] UpdateScreeningProcessRequest request);
+
+    [Put("/api/screening/{screeningProcessId}/Finish")]
+    Task<OperationResult<ScreeningProcessDetail>> FinishScreeningProcess(long screeningProcessId, [Body] FinishScreeningProcessRequest request);
+
+    [Get("/api/screening/tags")]
+    Task<OperationPagedResult<ScreeningTag>> GetScreeningTags([Query] ListScreeningTagsRequest request);
+}

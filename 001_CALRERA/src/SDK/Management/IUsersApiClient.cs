@@ -1,0 +1,28 @@
+using CodeBlocks.Web.Operations;
+using Refit;
+using CALRERA.SDK.Common.Clients;
+using CALRERA.Shared.Model;
+using CALRERA.Shared.Operations;
+
+namespace CALRERA.SDK.Management;
+
+/// <summary>
+/// Refit contract written from its checked-in implementation; routes follow the V1/V2 conventions of the other clients.
+/// </summary>
+public interface IUsersApiClient : IAuthorizedApiClient
+{
+    [Get("/api/users")]
+    Task<OperationPagedResult<User>> GetUsers([Query] ListUsersRequest rquest);
+
+    [Get("/api/users/{id}")]
+    Task<OperationResult<User>> GetUser(string id);
+
+    [Get("/api/users/{id}/tasks")]
+    Task<OperationPagedResult<UserTask>> GetUserTasks(string id, [Query] ListUserTasksRequest request);
+
+    [Post("/api/users/{id}/ResetPassword")]
+    Task<OperationResult> ResetPassword(string id);
+
+    [Get("/api/users/list")]
+    Task<OperationPagedResult<User>> List();
+}

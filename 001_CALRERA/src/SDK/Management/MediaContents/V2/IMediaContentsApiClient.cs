@@ -1,0 +1,16 @@
+using CodeBlocks.Web.Operations;
+using Refit;
+using CALRERA.SDK.Common.Clients;
+using CALRERA.Shared.Model;
+using CALRERA.Shared.Operations;
+
+namespace CALRERA.SDK.Management.MediaContents.V2;
+
+/// <summary>
+/// Refit contract written from its checked-in implementation; routes follow the V1/V2 conventions of the other clients.
+/// </summary>
+public interface IMediaContentsApiClient : IAuthorizedApiClient
+{
+    [Get("/api/V2/MediaContents/Search")]
+    Task<OperationPagedResult<MediaContentListItem>> SearchMediaContent([Query] CALRERA.Shared.Operations.V2.MediaContents.SearchMediaContentsRequest request);
+}

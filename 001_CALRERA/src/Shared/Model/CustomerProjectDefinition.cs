@@ -1,0 +1,5 @@
+namespace CALRERA.Shared.Model;
+
+public class CustomerProjectDefinition
+{
+}

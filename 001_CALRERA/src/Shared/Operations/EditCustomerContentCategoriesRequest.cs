@@ -1,0 +1,5 @@
+namespace CALRERA.Shared.Operations;
+
+public class EditCustomerContentCategoriesRequest
+{
+}
