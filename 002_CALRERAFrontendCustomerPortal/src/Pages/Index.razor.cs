@@ -23,9 +23,7 @@ using Microsoft.AspNetCore.Components.WebAssembly.Hosting;
 using CALRERA.Frontend.CustomerPortal.Models;
 using System.Net.Http;
 using System.Net.Http.Json;
-using CALRERA.Shared.RestApi;
 using static CALRERA.Frontend.CustomerPortal.Pages.Index;
-using CALRERA.Frontend.CustomerPortal.Pages.ContentProposalsPages;
 
 namespace CALRERA.Frontend.CustomerPortal.Pages
 {
@@ -42,7 +40,7 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
         IWebAssemblyHostEnvironment HostEnvironment { get; set; } = null!;
 
         [Inject]
-        IProjectsApiClient ProjectsApiClient { get; set; }
+        CALRERA.SDK.Management.Projects.V2.IProjectsApiClient ProjectsApiClient { get; set; }
         [Inject]
         ICustomersApiClient CustomersApiClient { get; set; }
         DotNetObjectReference<Index> _dotNetHelper;
@@ -152,9 +150,9 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
             if (dashboardsResult.Success)
             {
                 var dashboards = dashboardsResult.Data;
-                ShowFinance = dashboards.Any(x => x.Type == CustomerDashboardType.CostTrackingReport);
-                ShowOperations = dashboards.Any(x => x.Type == CustomerDashboardType.Operations);
-                ShowMovieNrAvails = dashboards.Any(x => x.Type == CustomerDashboardType.NrDataReporting);
+                ShowFinance = dashboards.Any(x => x.Type == CustomerDashboardType.Finance);
+                ShowOperations = dashboards.Any(x => x.Type == CustomerDashboardType.OperationsDashboard);
+                ShowMovieNrAvails = dashboards.Any(x => x.Type == CustomerDashboardType.MovieNrAvails);
             }
         }
         async Task CheckStyleState()

@@ -1,8 +1,6 @@
-using CodeBlocks.Core.Helper;
 using CodeBlocks.Core.Model;
 using Microsoft.AspNetCore.Components;
 using Syncfusion.Blazor.Buttons;
-using Syncfusion.Blazor.Navigations;
 using CALRERA.Frontend.CustomerPortal.Models;
 using CALRERA.Frontend.CustomerPortal.Shared;
 using CALRERA.SDK.Management.Proposals.V2;
