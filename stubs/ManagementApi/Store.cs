@@ -54,6 +54,7 @@ public class Store
             ProposalId = row.ProposalId,
             ProposalContentId = row.ProposalContentId,
             MediaContentId = row.MediaContentId,
+            MediaContent = new MediaContent { Id = media.Id, Title = media.Title, Artist = media.MediaContentArtist, ContentTypeName = media.ContentTypeName, ReleaseYear = media.ReleaseYear },
             ContentTitle = row.ContentTitle,
             ContentGroup = row.ContentGroup,
             ContentGroupObj = row.ContentGroup == null ? null : new MediaContentGroup { Title = $"Season {row.ContentGroup}", Index = row.ContentGroup.Value, MediaContentId = media.Id },
@@ -124,6 +125,7 @@ public class Store
         var summary = JsonSerializer.Deserialize<ProposalMediaContentSummary>(JsonSerializer.Serialize(media))!;
         summary.Title = rows[0].PlaylistTitle ?? media.Title;
         summary.Category = rows[0].ContentCategoryName;
+        summary.PlaylistId = rows[0].PlaylistId;
         summary.Contents = rows.Select(ToSummary).ToList();
         return new OperationResult<ProposalMediaContentSummary> { Success = true, Value = summary };
     }

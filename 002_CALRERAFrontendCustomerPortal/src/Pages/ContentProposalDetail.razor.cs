@@ -202,11 +202,11 @@ public class ContentProposalDetail : PageComponentBase
             // Navigates away before the toast; the toast service shows the message on the next
             // page.
             this.NavigationManager.NavigateTo("/", false, false);
-            ToastService.ShowSuccess("Proposal submitted successfully", "Success!");
+            ToastService.ShowSuccess("Proposal submitted successfully");
         }
         else
         {
-            ToastService.ShowError("An Issue Occurred during Proposal Submission, please try again latter or contact us if this issue persist", "Error!");
+            ToastService.ShowError("An Issue Occurred during Proposal Submission, please try again latter or contact us if this issue persist");
         }
     }
 

@@ -19,7 +19,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
     /// server first, and the shared removal list is changed only after that save succeeds.
     /// </summary>
     public class ContentsAudioTab : ComponentBase {
-        [Inject]
+        [CascadingParameter]
         private CascadingAppState AppState { get; set; }
         [Inject]
         private IProposalsApiClient ProposalsApiClient { get; set; }

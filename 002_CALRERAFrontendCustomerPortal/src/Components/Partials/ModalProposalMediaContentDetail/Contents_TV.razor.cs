@@ -18,7 +18,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
     /// and the tab adds its own spinner and checkbox CSS.
     /// </summary>
     public class ContentsTVTab : ComponentBase {
-        [Inject] private CascadingAppState AppState { get; set; }
+        [CascadingParameter] private CascadingAppState AppState { get; set; }
         [Inject]
         private IProposalsApiClient ProposalsApiClient { get; set; }
         [CascadingParameter]

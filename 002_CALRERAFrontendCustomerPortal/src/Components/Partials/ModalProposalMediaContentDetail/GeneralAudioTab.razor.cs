@@ -28,7 +28,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
         public EventCallback<List<long>> ProposalContentsToRemoveChanged { get; set; }
 
 
-        [Inject]
+        [CascadingParameter]
         CascadingAppState AppState { get; set; }
 
         [Inject]
@@ -43,7 +43,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
         private bool IsAllContentsToRemove => MediaContent.Contents.Select(y => y.ProposalContentId).ToList().All(x => ProposalContentsToRemove.Contains(x));
 
         /// <summary>
-        /// Only the default theme value and AERQ produce markup. Any other theme renders nothing.
+        /// Only the default theme value and TORRIDOR produce markup. Any other theme renders nothing.
         /// </summary>
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
@@ -53,7 +53,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
                 return;
             }
 
-            if (AppState.ActiveTheme == AppThemes.AERQ)
+            if (AppState.ActiveTheme == AppThemes.TORRIDOR)
             {
                 BuildAerqTheme(builder);
             }
@@ -169,7 +169,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
             builder.AddAttribute(49, "alt", MediaContent.MediaContentName + " poster");
             builder.CloseElement();
             // The same removed overlay is used in both themes, so keep the markup in step with the
-            // AERQ branch.
+            // TORRIDOR branch.
             if (IsFirstContentRemoved())
             {
                 builder.AddMarkupContent(50, "<div class=\"customer-portal__item-removed\"><span class=\"e-icons e-close\" style=\"font-size:6rem;\"></span></div>");
@@ -188,7 +188,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
             else
             {
                 builder.OpenComponent<SfButton>(57);
-                // The SfButton raises its own OnClick parameter. The AERQ theme attaches the
+                // The SfButton raises its own OnClick parameter. The TORRIDOR theme attaches the
                 // handler to a plain button's onclick instead.
                 builder.AddAttribute(58, "OnClick", EventCallback.Factory.Create<MouseEventArgs>(this, ToggleAllContentsToRemove));
                 builder.AddAttribute(59, "ChildContent", (RenderFragment)(childBuilder =>

@@ -39,7 +39,7 @@ public class GeneralMoviesTab : ComponentBase
         "<th style=\"color: black; font-size: 16px;\" scope=\"col\">Subs</th>\n" +
         "<th style=\"color: black; font-size: 16px;\" scope=\"col\">Dubs</th></tr></thead>\n";
 
-    [Inject] private CascadingAppState AppState { get; set; } = null!;
+    [CascadingParameter] private CascadingAppState AppState { get; set; } = null!;
     [Inject] private IProposalsApiClient ProposalsApiClient { get; set; } = null!;
     [CascadingParameter] public ProposalMediaContentSummaryModel MediaContent { get; set; } = new();
     [CascadingParameter] public List<ScreeningTag> Tags { get; set; } = new();

@@ -11,7 +11,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
 
 public partial class GeneralTVTab : ComponentBase
 {
-    [Inject] CascadingAppState AppState { get; set; }
+    [CascadingParameter] CascadingAppState AppState { get; set; }
     [Inject] IProposalsApiClient ProposalsApiClient { get; set; }
     [CascadingParameter] public long ProposalId { get; set; }
     [CascadingParameter] public ProposalMediaContentSummaryModel MediaContent { get; set; } = new();
