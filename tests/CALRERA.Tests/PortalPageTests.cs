@@ -28,9 +28,11 @@ public class PortalPageTests : PortalTestBase
         var cut = RenderPage<Index>();
         cut.WaitForAssertion(() => Assert.Equal("2", cut.Find(".badge").TextContent), Wait);
 
-        cut.Find("a[style*='cursor:pointer']").Click();
-
-        Assert.EndsWith("/ContentProposal/10/110", Navigation.Uri);
+        cut.WaitForAssertion(() =>
+        {
+            cut.WaitForAssertion(() => cut.Find("a[style*='cursor:pointer']").Click(), Wait);
+            Assert.EndsWith("/ContentProposal/10/110", Navigation.Uri);
+        }, Wait);
     }
 
     [Fact]
@@ -88,7 +90,7 @@ public class PortalPageTests : PortalTestBase
         cut.WaitForAssertion(() => cut.FindAll(".e-multiselect input[type=checkbox]")[1].Change(false), Wait);
         cut.WaitForAssertion(() => Assert.Equal(new[] { "Movie", "Audio" }, cut.FindAll(".proposal-contents-summary").Select(g => g.GetAttribute("data-type"))), Wait);
 
-        cut.Find("#lightthemebutton").Click();
+        cut.WaitForAssertion(() => cut.Find("#lightthemebutton").Click(), Wait);
         cut.WaitForAssertion(() => Assert.Single(JSInterop.Invocations["DownloadFile"]), Wait);
         var download = JSInterop.Invocations["DownloadFile"].Single().Arguments;
         Assert.Equal("ProposalContent.xlsx", download[0]);
@@ -105,13 +107,13 @@ public class PortalPageTests : PortalTestBase
         var thisMonth = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1);
 
         cut.WaitForAssertion(() => cut.Find("input.e-datepicker").Change(thisMonth.AddMonths(-3).ToString("yyyy MMMM", CultureInfo.InvariantCulture)), Wait);
-        cut.WaitForAssertion(() => Assert.Contains("Earlier Cycle", cut.Markup), Wait);
-        Assert.Equal(2, cut.FindAll(".proposal-contents-summary").Count);
+        cut.WaitForAssertion(() => Assert.Equal(2, cut.FindAll(".proposal-contents-summary").Count), Wait);
+        Assert.Contains("Earlier Cycle", cut.Markup);
 
         cut.Find("input.e-datepicker").Change(thisMonth.AddMonths(-2).ToString("yyyy MMMM", CultureInfo.InvariantCulture));
-        cut.WaitForAssertion(() => Assert.DoesNotContain("Earlier Cycle", cut.Markup), Wait);
+        cut.WaitForAssertion(() => Assert.Empty(cut.FindAll(".e-spinner-pane")), Wait);
+        Assert.DoesNotContain("Earlier Cycle", cut.Markup);
         Assert.Empty(cut.FindAll(".proposal-contents-summary"));
-        Assert.Empty(cut.FindAll(".e-spinner-pane"));
     }
 
     [Fact]
