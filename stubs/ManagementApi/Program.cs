@@ -109,6 +109,7 @@ app.MapPost("/api/V2/Proposals/{id}/Submit", (Store store, long id) =>
     {
         return new OperationResult<ProposalMediaContentSummary> { Success = false };
     }
+    project.ProposalState = ProjectState.Accepted.Name;
     project.State = ProjectState.Closed.Name;
     return new OperationResult<ProposalMediaContentSummary> { Success = true };
 });

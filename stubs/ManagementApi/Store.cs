@@ -170,6 +170,8 @@ public class ProjectRow
     public DateTime EndDate { get; set; }
     public string State { get; set; }
     public long? ProposalId { get; set; }
+    /// <summary>Set when the customer submits the proposal; nothing the portal calls reads it back.</summary>
+    public string? ProposalState { get; set; }
 }
 
 public class ContentRow
