@@ -73,15 +73,16 @@ public class Store
             Overview = media.Overview,
             LicensingStartDate = project?.StartDate,
             LicensingEndDate = project?.EndDate,
-            ContentIFESystemItems = row.IFESystems.Select(i => new ProposalContentSummary.ProposalContentIFESystemItem
-            {
-                FleetUnitId = i.FleetUnitId,
-                IFESystemName = FleetUnits.FirstOrDefault(f => f.Id == i.FleetUnitId)?.IFESystemName,
-                ScreenSize = FleetUnits.FirstOrDefault(f => f.Id == i.FleetUnitId)?.VideoScreensize,
-                Subs = i.Subs,
-                Dubs = i.Dubs,
-                VideoQualityValue = i.VideoQualityValue
-            }).ToList()
+            ContentIFESystemItems = row.IFESystems.Select(i => (item: i, unit: FleetUnits.FirstOrDefault(f => f.Id == i.FleetUnitId)))
+                .Select(x => new ProposalContentSummary.ProposalContentIFESystemItem
+                {
+                    FleetUnitId = x.item.FleetUnitId,
+                    IFESystemName = x.unit?.IFESystemName,
+                    ScreenSize = x.unit?.VideoScreensize,
+                    Subs = x.item.Subs,
+                    Dubs = x.item.Dubs,
+                    VideoQualityValue = x.item.VideoQualityValue
+                }).ToList()
         };
     }
 
