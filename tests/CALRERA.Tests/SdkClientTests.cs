@@ -47,6 +47,30 @@ public class SdkClientTests
     }
 
     [Fact]
+    public void EveryClientInterfaceIsServedByACheckedInClass()
+    {
+        var clients = typeof(IMetadataApiClient).Assembly.GetTypes().Where(type => type.IsInterface
+            && type.GetMethods().Any(method => method.GetCustomAttributes(typeof(HttpMethodAttribute), true).Length > 0)).ToList();
+
+        Assert.NotEmpty(clients);
+        Assert.All(clients, type => Assert.Equal(type.Assembly, RestService.For(type, new HttpClient { BaseAddress = new Uri("http://127.0.0.1:5100") }).GetType().Assembly));
+    }
+
+    [Fact]
+    public async Task WrittenMediaContentClientDeletesContentWithQuery()
+    {
+        var handler = new RecordingHandler("""{"success":true}""");
+        var client = Client<IMediaContentApiClient>(handler);
+
+        var result = await client.DeleteContentOfMediaContent("m-1", "c-2", new DeleteContentOfMediaContentRequest { ConfirmInUseContents = true });
+
+        Assert.Equal(HttpMethod.Delete, handler.Request.Method);
+        Assert.Equal("/api/MediaContent/m-1/Content/c-2", handler.Request.RequestUri!.AbsolutePath);
+        Assert.Contains("ConfirmInUseContents=True", handler.Request.RequestUri.Query);
+        Assert.True(result.Success);
+    }
+
+    [Fact]
     public async Task WrittenMetadataClientSendsLanguagesRequest()
     {
         var handler = new RecordingHandler("""{"success":true,"rowCount":1,"data":[{"culture":"en-US","name":"English"}]}""");
