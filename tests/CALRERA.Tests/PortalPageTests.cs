@@ -30,7 +30,7 @@ public class PortalPageTests : PortalTestBase
 
         cut.WaitForAssertion(() =>
         {
-            cut.WaitForAssertion(() => cut.Find("a[style*='cursor:pointer']").Click(), Wait);
+            cut.Find("a[style*='cursor:pointer']").Click();
             Assert.EndsWith("/ContentProposal/10/110", Navigation.Uri);
         }, Wait);
     }
