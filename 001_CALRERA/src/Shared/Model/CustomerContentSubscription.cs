@@ -62,16 +62,16 @@ public class CustomerContentSubscription
     /// </summary>
 	public string SubscriptionPeriodText
 	{
-		// 365 days or more is read as years, 30 to 364 days as months, under 1 day as "1 Day", and
-		// anything else goes to Humanizer. For example, 400 days gives "1 Years", and a one-month
-		// period of 31 days gives "1 Months", because only an exact division hits the singular
-		// text.
+		// 365 days or more is read as whole years, 30 to 364 days as whole months, under 1 day as
+		// "1 Day", and anything else goes to Humanizer. One whole year (365 to 729 days, so a
+		// 12-month period over a leap day too) reads "12 Months", and one whole month (30 to 59
+		// days, so a 31-day month too) reads "1 Month".
 		get
 		{
 			if (SubscriptionPeriod.TotalDays >= 365)
 			{
 				double years = SubscriptionPeriod.TotalDays / 365;
-				if (years == 1d)
+				if ((int)years == 1)
 					return "12 Months";
 
 				return $"{(int)years} Years";
@@ -81,7 +81,7 @@ public class CustomerContentSubscription
 				if (SubscriptionPeriod.TotalDays >= 30)
 				{
 					double months = SubscriptionPeriod.TotalDays / 30;
-					if (months == 1d)
+					if ((int)months == 1)
 						return "1 Month";
 
 					return $"{(int)months} Months";
