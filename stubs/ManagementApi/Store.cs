@@ -25,7 +25,7 @@ public class Store
         foreach (var project in store.Projects)
         {
             project.StartDate = thisMonth.AddMonths(project.StartMonth);
-            project.EndDate = project.StartDate.AddMonths(project.Months).AddDays(-1);
+            project.EndDate = thisMonth.AddMonths(project.StartMonth + project.Months).AddDays(-1);
         }
         return store;
     }
@@ -73,7 +73,7 @@ public class Store
             Overview = media.Overview,
             LicensingStartDate = project?.StartDate,
             LicensingEndDate = project?.EndDate,
-            ContentIFESystemItems = row.IFESystems.Select(i => (item: i, unit: FleetUnits.FirstOrDefault(f => f.Id == i.FleetUnitId)))
+            ContentIFESystemItems = row.IFESystems?.Select(i => (item: i, unit: FleetUnits.FirstOrDefault(f => f.Id == i.FleetUnitId)))
                 .Select(x => new ProposalContentSummary.ProposalContentIFESystemItem
                 {
                     FleetUnitId = x.item.FleetUnitId,
@@ -167,8 +167,9 @@ public class ProjectRow
     public string Name { get; set; }
     public int StartMonth { get; set; }
     public int Months { get; set; }
-    public DateTime StartDate { get; set; }
-    public DateTime EndDate { get; set; }
+    /// <summary>Computed from StartMonth and Months on loading; a project may have none.</summary>
+    public DateTime? StartDate { get; set; }
+    public DateTime? EndDate { get; set; }
     public string State { get; set; }
     public long? ProposalId { get; set; }
     /// <summary>Set when the customer submits the proposal; nothing the portal calls reads it back.</summary>
@@ -189,7 +190,8 @@ public class ContentRow
     public string? PlaylistTitle { get; set; }
     public bool Deleted { get; set; }
     public bool CustomerRequestRemove { get; set; }
-    public List<IFESystemRow> IFESystems { get; set; } = new();
+    /// <summary>Null stands for a content whose systems are not known: its summary has no list.</summary>
+    public List<IFESystemRow>? IFESystems { get; set; } = new();
 }
 
 public class IFESystemRow

@@ -49,6 +49,18 @@ public class PortalPageTests : PortalTestBase
     }
 
     [Fact]
+    public void ContentProposalListShowsAProjectWithoutDates()
+    {
+        var later = Data.Projects.Single(p => p.Id == 11);
+        (later.StartDate, later.EndDate) = (null, null);
+
+        var cut = RenderPage<ContentProposalList>();
+
+        cut.WaitForAssertion(() => Assert.Contains("Later Cycle", cut.Markup), Wait);
+        Assert.Equal(2, cut.FindAll("tbody tr").Count);
+    }
+
+    [Fact]
     public async Task GridAdaptorTurnsSkipAndTakeIntoPagesAndPrefersTheGivenKey()
     {
         DataManagerParameters asked = null;
@@ -109,11 +121,67 @@ public class PortalPageTests : PortalTestBase
         cut.WaitForAssertion(() => cut.Find("input.e-datepicker").Change(thisMonth.AddMonths(-3).ToString("yyyy MMMM", CultureInfo.InvariantCulture)), Wait);
         cut.WaitForAssertion(() => Assert.Equal(2, cut.FindAll(".proposal-contents-summary").Count), Wait);
         Assert.Contains("Earlier Cycle", cut.Markup);
+        // Export Data exports the cycle shown, not the one the page was opened with.
+        cut.Find("#lightthemebutton").Click();
+        cut.WaitForAssertion(() => Assert.Single(JSInterop.Invocations["DownloadFile"]), Wait);
+        using (var workbook = new XLWorkbook(new MemoryStream(Convert.FromBase64String((string)JSInterop.Invocations["DownloadFile"].Single().Arguments[2]!))))
+        {
+            Assert.Equal(new[] { "Title", "Harbour Lights", "Quiet Peaks" }, workbook.Worksheet(1).RowsUsed().Select(r => r.Cell(1).GetString()));
+        }
 
         cut.Find("input.e-datepicker").Change(thisMonth.AddMonths(-2).ToString("yyyy MMMM", CultureInfo.InvariantCulture));
         cut.WaitForAssertion(() => Assert.Empty(cut.FindAll(".e-spinner-pane")), Wait);
         Assert.DoesNotContain("Earlier Cycle", cut.Markup);
         Assert.Empty(cut.FindAll(".proposal-contents-summary"));
+    }
+
+    [Fact]
+    public void HistoryDetailEndsLoadingWhenTheCycleHasNoProposal()
+    {
+        Data.Projects.Single(p => p.Id == 13).ProposalId = null;
+        var cut = RenderPage<HistoryDetail>(("ProjectId", 12L), ("ProposalId", 0L));
+        cut.WaitForAssertion(() => Assert.Contains("Current Cycle", cut.Markup), Wait);
+        cut.WaitForAssertion(() => Assert.Empty(cut.FindAll(".e-spinner-pane")), Wait);
+        Assert.Empty(cut.FindAll(".proposal-contents-summary"));
+
+        var month = new DateTime(DateTime.Today.Year, DateTime.Today.Month, 1).AddMonths(-3);
+        cut.Find("input.e-datepicker").Change(month.ToString("yyyy MMMM", CultureInfo.InvariantCulture));
+        cut.WaitForAssertion(() => Assert.Contains("Earlier Cycle", cut.Markup), Wait);
+        cut.WaitForAssertion(() => Assert.Empty(cut.FindAll(".e-spinner-pane")), Wait);
+        Assert.Empty(cut.FindAll(".proposal-contents-summary"));
+    }
+
+    /// <summary>
+    /// The current cycle gets a TV content with no systems list and a second movie group, in
+    /// another category, whose first title is the first movie group's.
+    /// </summary>
+    void GiveCurrentCycleASystemlessContentAndTwoGroupsWithOneTitle()
+    {
+        Data.Contents.Single(c => c.ProposalContentId == 1022).IFESystems = null;
+        var movie = Data.Contents.Single(c => c.ProposalContentId == 1021);
+        Data.Contents.Add(new() { ProposalId = 112, ProposalContentId = 1024, MediaContentId = movie.MediaContentId, ContentTitle = movie.ContentTitle, ContentCategoryId = 2, ContentCategoryName = "Drama", IFESystems = movie.IFESystems });
+    }
+
+    [Fact]
+    public void HistoryDetailShowsContentsWithoutSystemsAndGroupsSharingATitle()
+    {
+        GiveCurrentCycleASystemlessContentAndTwoGroupsWithOneTitle();
+
+        var cut = RenderPage<HistoryDetail>(("ProjectId", 12L), ("ProposalId", 112L));
+
+        cut.WaitForAssertion(() => Assert.Equal(new[] { "Movie", "Audio" }, cut.FindAll(".proposal-contents-summary").Select(g => g.GetAttribute("data-type"))), Wait);
+        Assert.Equal(2, cut.FindAll(".proposal-contents-summary[data-type=Movie] tbody tr").Count);
+    }
+
+    [Fact]
+    public void CurrentlyOnBoardShowsContentsWithoutSystemsAndGroupsSharingATitle()
+    {
+        GiveCurrentCycleASystemlessContentAndTwoGroupsWithOneTitle();
+
+        var cut = RenderPage<CurrentlyOnBoard>();
+
+        cut.WaitForAssertion(() => Assert.Equal(new[] { "Movie", "Audio" }, cut.FindAll(".proposal-contents-summary").Select(g => g.GetAttribute("data-type"))), Wait);
+        Assert.Equal(2, cut.FindAll(".proposal-contents-summary[data-type=Movie] tbody tr").Count);
     }
 
     [Fact]

@@ -40,6 +40,9 @@ public abstract class PortalTestBase : BunitContext
 
     protected T Client<T>() where T : class => Services.GetRequiredService<T>();
 
+    /// <summary>The stand-in's data, for a test to change before it renders a page.</summary>
+    protected api::ManagementApi.Store Data => Api.Services.GetRequiredService<api::ManagementApi.Store>();
+
     /// <summary>Renders a page the way App.razor does: inside CascadingAppState and MainLayout.</summary>
     protected IRenderedComponent<CascadingAppState> RenderPage<TPage>(params (string Name, object Value)[] parameters) where TPage : IComponent =>
         Render<CascadingAppState>(app => app.AddChildContent<MainLayout>(layout => layout.Add(l => l.Body, page =>

@@ -97,11 +97,10 @@ public class ContentProposalList : PageComponentBase
                 columnsBuilder.AddAttribute(36, "Template", (RenderFragment<object>)(context => cellBuilder =>
                 {
                     var project = context as Project;
-                    // Assumes both dates are present; a project with no StartDate or EndDate
-                    // throws here while the row renders.
-                    cellBuilder.AddContent(37, project.StartDate.Value.ToString("dd/MM/yyyy"));
+                    // A date that is not set leaves its side of the period blank.
+                    cellBuilder.AddContent(37, project.StartDate?.ToString("dd/MM/yyyy"));
                     cellBuilder.AddContent(38, " - ");
-                    cellBuilder.AddContent(39, project.EndDate.Value.ToString("dd/MM/yyyy"));
+                    cellBuilder.AddContent(39, project.EndDate?.ToString("dd/MM/yyyy"));
                 }));
                 columnsBuilder.CloseComponent();
                 columnsBuilder.AddMarkupContent(40, "\n        ");

@@ -89,6 +89,12 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
         private bool IsLoading { get; set; } = true;
 
         /// <summary>
+        /// Counts the date changes, so that the answer for an earlier change, arriving after a later
+        /// one was asked, is dropped.
+        /// </summary>
+        private int DateChanges { get; set; }
+
+        /// <summary>
         /// Sequence numbers are fixed literals so the Blazor diff can match elements between
         /// renders. Keep each one unique and unchanged when editing this method.
         /// </summary>
@@ -228,9 +234,11 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
 
                     List<ProposalContentSummary> proposalContents = await GetProposalMediaContentsHoldovers(startDate, endDate);
 
-                    // On a failed request nothing is loaded.
+                    // On a failed request nothing is loaded, and loading ends with empty grids.
                     if (proposalContents != null) { 
                         LoadProposalContents(proposalContents);
+                    } else {
+                        IsLoading = false;
                     }
                 }
             }
@@ -249,6 +257,7 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
             // not merged with the new ones. IsLoading hides the summary and shows the spinner
             // until loading finishes.
             IsLoading = true;
+            var dateChange = ++DateChanges;
             MovieGrids = new();
             SeriesGrids = new();
             AudioGrids = new();
@@ -258,6 +267,10 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
             // 14:30 becomes 2024/03/05 00:00 for both bounds.
             var date = new DateTime(DateValueStart.Value.Year, DateValueStart.Value.Month, DateValueStart.Value.Day);
             List<ProposalContentSummary> proposalContents = await GetProposalMediaContentsHoldovers(date, date);
+            if (dateChange != DateChanges)
+            {
+                return;
+            }
 
             // A failed or empty response leaves the three grids empty. Only the spinner needs
             // turning off here, because LoadProposalContents does that itself on the other branch.
@@ -274,7 +287,8 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
         /// <summary>
         /// Builds one list per pair of content category and content type and files it under the
         /// movie, series or audio grid. Each grid is keyed by the MediaContentTitle of the list's
-        /// first title, or "Undefined" when that title is null.
+        /// first title, or "Undefined" when that title is null; a list whose key another list of the
+        /// same type holds already is joined to that list.
         /// </summary>
         private void LoadProposalContents(List<ProposalContentSummary> proposalContents)
         {
@@ -331,7 +345,7 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
                         PlaylistTitle = content.PlaylistTitle,
                         PlaylistImageUrl = content.PlaylistImageUrl,
                         Year = content.MediaContentYear,
-                        IFESystems = content.ContentIFESystemItems?.Select(x => new IFESystemModel() {Id = x.FleetUnitId, Name = x.IFESystemName }).ToList(),
+                        IFESystems = content.ContentIFESystemItems?.Select(x => new IFESystemModel() {Id = x.FleetUnitId, Name = x.IFESystemName }).ToList() ?? new(),
                         Dubs = AppState.Languages.Where(x => dubs.Contains(x.Culture)).Select(x => new DubModel()
                         {
                             Name = x.Name
@@ -353,18 +367,18 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
                 }
                 // All titles in a group share one content type, so the first title decides the
                 // grid. A group is never empty because GroupBy yields only non-empty groups.
+                var key = proposalContentGrid.First().MediaContentTitle ?? "Undefined";
                 switch (proposalContentGrid.First().ContentType)
                 {
                     case "Movie":
-                        // Dictionary.Add throws if two groups produce the same key, so keys must
-                        // be distinct across groups of the same type.
-                        MovieGrids.Add(proposalContentGrid.First().MediaContentTitle ?? "Undefined", proposalContentGrid);
+                        // A group whose key is taken already joins the list under that key.
+                        if (!MovieGrids.TryAdd(key, proposalContentGrid)) MovieGrids[key].AddRange(proposalContentGrid);
                         break;
                     case "TV":
-                        SeriesGrids.Add(proposalContentGrid.First().MediaContentTitle ?? "Undefined", proposalContentGrid);
+                        if (!SeriesGrids.TryAdd(key, proposalContentGrid)) SeriesGrids[key].AddRange(proposalContentGrid);
                         break;
                     case "Audio":
-                        AudioGrids.Add(proposalContentGrid.First().MediaContentTitle ?? "Undefined", proposalContentGrid);
+                        if (!AudioGrids.TryAdd(key, proposalContentGrid)) AudioGrids[key].AddRange(proposalContentGrid);
                         break;
                     // Content types other than Movie, TV and Audio are not shown anywhere.
                     default:

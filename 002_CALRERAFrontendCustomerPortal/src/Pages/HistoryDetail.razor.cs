@@ -21,7 +21,7 @@ using CALRERA.Shared.Operations.V2.Proposals;
 
 namespace CALRERA.Frontend.CustomerPortal.Pages;
 
-public partial class HistoryDetail : PageComponentBase {
+public partial class HistoryDetail : PageComponentBase, IDisposable {
     [Inject]
     private IJSRuntime JSService { get; set; }
     [Parameter]
@@ -85,6 +85,11 @@ public partial class HistoryDetail : PageComponentBase {
 
     private bool IsLoading { get; set; } = true;
     /// <summary>
+    /// The proposal whose contents are shown and exported: the route's, then the picked month's,
+    /// or 0 when that month shows none.
+    /// </summary>
+    private long ShownProposalId { get; set; }
+    /// <summary>
     /// Builds the same path as this page's route template.
     /// </summary>
     public static string PATH(long projectId, long? proposalId) => $"/History/Detail/{projectId}/{proposalId}";
@@ -99,11 +104,14 @@ public partial class HistoryDetail : PageComponentBase {
 
     protected override async Task OnAfterRenderAsync(bool firstRender)
     {
-        // The JS side gets a reference to this component, so it can call back into .NET.
-        _dotNetHelper = DotNetObjectReference.Create(this);
+        // The JS side gets a reference to this component, so it can call back into .NET. One
+        // reference serves every render and is released with the page.
+        _dotNetHelper ??= DotNetObjectReference.Create(this);
 
         await CheckStyleState();
     }
+
+    public void Dispose() => _dotNetHelper?.Dispose();
 
 
     protected override async Task OnInitializedAsync()
@@ -133,11 +141,14 @@ public partial class HistoryDetail : PageComponentBase {
                 this.ProposalTimeframe += " - " + projectDetail.EndDate.Value.ToShortDateString();
             }
         }
+        ShownProposalId = ProposalId;
         var data = await GetProjectProposalContents(ProposalId);
         if (data != null)
         {
             LoadProposalContents(data);
         }
+        // With no proposal, or when its contents fail to load, loading ends with empty grids.
+        this.IsLoading = false;
     }
 
     private async Task OnChangeDateHandler() {
@@ -152,6 +163,7 @@ public partial class HistoryDetail : PageComponentBase {
             this.MovieGrids = new Dictionary<string, List<ContentModel>>();
             this.SerieGrids = new Dictionary<string, List<ContentModel>>();
             this.AudioGrids = new Dictionary<string, List<ContentModel>>();
+            this.ShownProposalId = 0;
             this.DateValueOld = this.DateValue;
             // Covers the whole picked month. For a February in a leap year, DaysInMonth gives 29,
             // so the range runs from day 1 to day 29.
@@ -175,17 +187,20 @@ public partial class HistoryDetail : PageComponentBase {
                 var proposalId = projectData.First().ProposalId;
                 if (proposalId != null)
                 {
+                    this.ShownProposalId = proposalId.Value;
                     var projectProposalContents = await GetProjectProposalContents(proposalId.Value);
                     if (projectProposalContents != null)
                     {
                         LoadProposalContents(projectProposalContents);
                     }
                 }
+                // A project with no proposal, or whose contents fail to load, ends loading with
+                // empty grids; LoadProposalContents has cleared the spinner already otherwise.
+                this.IsLoading = false;
             }
             else
             {
-                // An empty month ends loading here. In the loaded path, LoadProposalContents
-                // clears the spinner instead.
+                // An empty month ends loading here.
                 this.IsLoading = false;
                 StateHasChanged();
             }
@@ -250,7 +265,7 @@ public partial class HistoryDetail : PageComponentBase {
                     PlaylistImageUrl = item.PlaylistImageUrl,
                     PlaylistId = item.PlaylistId,
                     PlaylistTitle = item.PlaylistTitle,
-                    IFESystems = item.ContentIFESystemItems.Select(x => new IFESystemModel { Id = x.FleetUnitId, Name = x.IFESystemName }).ToList(),
+                    IFESystems = item.ContentIFESystemItems?.Select(x => new IFESystemModel { Id = x.FleetUnitId, Name = x.IFESystemName }).ToList() ?? new(),
                     Dubs = AppState.Languages.Where(x => dubs.Contains(x.Culture)).Select(x => new DubModel { Name = x.Name }).ToList(),
                     Subs = AppState.Languages.Where(x => subs.Contains(x.Culture)).Select(x => new SubModel { Name = x.Name }).ToList(),
                     Season = item.ContentGroup?.ToString() ?? string.Empty,
@@ -266,18 +281,19 @@ public partial class HistoryDetail : PageComponentBase {
             }
             // Grouping yields only non-empty groups, so First() always has an item. Content types
             // other than Movie, TV and Audio are dropped without notice.
+            var key = string.IsNullOrEmpty(contents.First().MediaContentTitle) ? "Undefined" : contents.First().MediaContentTitle;
             switch (contents.First().ContentType)
             {
                 case "Movie":
-                    // Dictionary.Add throws if two groups of the same type share a first title, or
-                    // if two groups both fall back to "Undefined".
-                    MovieGrids.Add(string.IsNullOrEmpty(contents.First().MediaContentTitle) ? "Undefined" : contents.First().MediaContentTitle, contents);
+                    // A group of the same type whose first title (or "Undefined") is taken already
+                    // joins the list under that key.
+                    if (!MovieGrids.TryAdd(key, contents)) MovieGrids[key].AddRange(contents);
                     break;
                 case "TV":
-                    SerieGrids.Add(string.IsNullOrEmpty(contents.First().MediaContentTitle) ? "Undefined" : contents.First().MediaContentTitle, contents);
+                    if (!SerieGrids.TryAdd(key, contents)) SerieGrids[key].AddRange(contents);
                     break;
                 case "Audio":
-                    AudioGrids.Add(string.IsNullOrEmpty(contents.First().MediaContentTitle) ? "Undefined" : contents.First().MediaContentTitle, contents);
+                    if (!AudioGrids.TryAdd(key, contents)) AudioGrids[key].AddRange(contents);
                     break;
             }
         }
@@ -335,14 +351,14 @@ public partial class HistoryDetail : PageComponentBase {
 
     private async Task ExportContentToExcel() {
         try {
-            var excelQuery = await ProposalsApiClient.GenerateProposalContentExcel((int)ProposalId);
+            var excelQuery = await ProposalsApiClient.GenerateProposalContentExcel((int)ShownProposalId);
             if(excelQuery.Success) {
                 // The workbook arrives as bytes and is passed to the JS "DownloadFile" function as
                 // base64.
                 await this.JSService.InvokeAsync<object>("DownloadFile", "ProposalContent.xlsx" , "application/vnd.openxmlformats-officedocument.spreadsheetml.sheet", Convert.ToBase64String(excelQuery.Value));
             }
-        } catch (Exception ex) {
-            throw ex;
+        } catch (Exception) {
+            throw;
         }
     }
 }

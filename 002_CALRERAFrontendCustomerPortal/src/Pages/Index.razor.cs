@@ -32,7 +32,7 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
     /// comes from ContentProposalsStats.
     /// </summary>
     [Route("/")]
-    public class Index : PageComponentBase
+    public class Index : PageComponentBase, IDisposable
     {
         [Inject]
         IJSRuntime JSRuntime { get; set; } = null!;
@@ -120,19 +120,21 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
         }
 
         /// <summary>
-        /// The JS hook "CheckCurrentState" runs after every render and receives a fresh reference
-        /// to this component each time. On the first render it runs twice.
+        /// The JS hook "CheckCurrentState" runs after every render and receives the one reference to
+        /// this component, which is released with the page. On the first render it runs twice.
         /// </summary>
         protected override async Task OnAfterRenderAsync(bool firstRender)
         {
             if (firstRender)
             {
-                _dotNetHelper = DotNetObjectReference.Create(this);
+                _dotNetHelper ??= DotNetObjectReference.Create(this);
                 await CheckStyleState();
             }
-            _dotNetHelper = DotNetObjectReference.Create(this);
+            _dotNetHelper ??= DotNetObjectReference.Create(this);
             await CheckStyleState();
         }
+
+        public void Dispose() => _dotNetHelper?.Dispose();
         protected override async Task OnInitializedAsync()
         {
             // The base call must run first, because it sets CustomerId from the login claims, and

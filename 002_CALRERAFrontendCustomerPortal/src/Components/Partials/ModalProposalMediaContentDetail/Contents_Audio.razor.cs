@@ -34,7 +34,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
         [Parameter]
         public MediaContentItem MediaContentItem { get; set; } = new();
         /// <summary>
-        /// Keyed by ProposalContentId and filled in OnInitialized. Rendering indexes it directly,
+        /// Keyed by ProposalContentId and filled in OnInitializedAsync. Rendering indexes it directly,
         /// so an item added to MediaContent.Contents after initialization throws
         /// KeyNotFoundException on the next render.
         /// </summary>
@@ -194,14 +194,14 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
         }
 
         /// <summary>
-        /// This is async void, so Blazor does not await it and its exceptions are not observed by
-        /// the component lifecycle. The busy map is filled synchronously before the first await, so
-        /// the first render finds every key.
+        /// Blazor awaits this, so its exceptions reach the component lifecycle. The busy map is
+        /// filled synchronously before the first await, so the first render finds every key; a
+        /// null Contents, which the render also allows, leaves it empty.
         /// </summary>
-        protected async override void OnInitialized() {
-            base.OnInitialized();
+        protected override async Task OnInitializedAsync() {
+            await base.OnInitializedAsync();
 
-            foreach (var item in MediaContent.Contents) {
+            foreach (var item in MediaContent.Contents ?? new()) {
                 // Skips IDs already present, so duplicate ProposalContentIds in Contents do not
                 // throw.
                 if (!IsProposalContentBusy.ContainsKey(item.ProposalContentId))

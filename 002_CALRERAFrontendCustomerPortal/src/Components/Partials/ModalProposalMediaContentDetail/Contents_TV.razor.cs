@@ -165,9 +165,9 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
         protected override void OnInitialized() {
             base.OnInitialized();
 
-            foreach (var item in MediaContent.Contents) {
-                // Add throws on a duplicate ProposalContentId and throws if Contents is null, even
-                // though render guards against null.
+            foreach (var item in MediaContent.Contents ?? new()) {
+                // Add throws on a duplicate ProposalContentId. A null Contents, which render
+                // guards against too, adds nothing.
                 IsProposalContentBusy.Add(item.ProposalContentId, false);
             }
         }

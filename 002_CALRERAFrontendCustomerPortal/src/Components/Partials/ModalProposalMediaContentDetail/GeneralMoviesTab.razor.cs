@@ -516,11 +516,12 @@ public class GeneralMoviesTab : ComponentBase
             return;
 
         // The list is changed in place. The parent receives this same instance through the
-        // callback, so both sides see one shared list.
+        // callback, so both sides see one shared list. A cancel takes out every copy of the id,
+        // as two quick clicks may both have added it.
         if (isCustomerRequestRemove)
             ProposalContentsToRemove.Add(pcId);
         else
-            ProposalContentsToRemove.Remove(pcId);
+            ProposalContentsToRemove.RemoveAll(x => x == pcId);
 
         // The component re-renders first, so the new button text and overlay show without waiting
         // for the parent to handle the callback.
@@ -531,7 +532,7 @@ public class GeneralMoviesTab : ComponentBase
     /// <summary>
     /// The text is split only on the exact ", " separator, and each part is then trimmed and
     /// upper-cased. For example, "Drama, Action ,Comedy" gives ["DRAMA", "ACTION", ",COMEDY"]. When
-    /// GenresText is null, the previous list is kept as it was.
+    /// GenresText is null, the list is empty.
     /// </summary>
     private void SplitGenres()
     {
@@ -540,5 +541,7 @@ public class GeneralMoviesTab : ComponentBase
                 .Split(new[] { ", " }, StringSplitOptions.None)
                 .Select(category => category.Trim().ToUpper())
                 .ToList();
+        else
+            categoriesList = new();
     }
 }
