@@ -63,9 +63,10 @@ public class CustomerContentSubscription
 	public string SubscriptionPeriodText
 	{
 		// 365 days or more is read as whole years, 30 to 364 days as whole months, under 1 day as
-		// "1 Day", and anything else goes to Humanizer. One whole year (365 to 729 days, so a
-		// 12-month period over a leap day too) reads "12 Months", and one whole month (30 to 59
-		// days, so a 31-day month too) reads "1 Month".
+		// "1 Day", and anything else goes to Humanizer. A monthly period under a year is read as
+		// its own count of months, as a month is 28 to 31 days long. One whole year (365 to 729
+		// days, so a 12-month period over a leap day too) reads "12 Months", and one whole month
+		// reads "1 Month".
 		get
 		{
 			if (SubscriptionPeriod.TotalDays >= 365)
@@ -78,9 +79,10 @@ public class CustomerContentSubscription
 			}
 			else if (SubscriptionPeriod.TotalDays < 365)
 			{
-				if (SubscriptionPeriod.TotalDays >= 30)
+				bool monthly = SubscriptionPeriodType == SubscriptionPeriodType.Monthly && SubscriptionPeriodValue > 0;
+				if (SubscriptionPeriod.TotalDays >= 30 || monthly)
 				{
-					double months = SubscriptionPeriod.TotalDays / 30;
+					double months = monthly ? SubscriptionPeriodValue : SubscriptionPeriod.TotalDays / 30;
 					if ((int)months == 1)
 						return "1 Month";
 
