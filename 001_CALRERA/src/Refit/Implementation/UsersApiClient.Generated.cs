@@ -32,11 +32,10 @@ namespace Refit.Implementation
             public System.Net.Http.HttpClient Client { get; }
 
             /// <inheritdoc />
-            public global::System.Threading.Tasks.Task<CodeBlocks.Web.Operations.OperationPagedResult<global::CALRERA.Shared.Model.User>> GetUsers(global::CALRERA.Shared.Operations.ListUsersRequest rquest)
+            public global::System.Threading.Tasks.Task<CodeBlocks.Web.Operations.OperationPagedResult<global::CALRERA.Shared.Model.User>> GetUsers(global::CALRERA.Shared.Operations.ListUsersRequest request)
             {
-                // The parameter is named rquest on the interface, and this array binds it by
-                // position, not by name.
-                var arguments = new object[] { rquest };
+                // This array binds the request by position, not by name.
+                var arguments = new object[] { request };
                 // One ListUsersRequest forms the lookup key for GetUsers.
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetUsers", new global::System.Type[] { typeof(global::CALRERA.Shared.Operations.ListUsersRequest) });
                 return (global::System.Threading.Tasks.Task<CodeBlocks.Web.Operations.OperationPagedResult<global::CALRERA.Shared.Model.User>>)func(Client, arguments);
@@ -82,10 +81,10 @@ namespace Refit.Implementation
                 return (global::System.Threading.Tasks.Task<CodeBlocks.Web.Operations.OperationPagedResult<global::CALRERA.Shared.Model.User>>)func(Client, arguments);
             }
             /// <inheritdoc />
-            global::System.Threading.Tasks.Task<CodeBlocks.Web.Operations.OperationPagedResult<global::CALRERA.Shared.Model.User>> global::CALRERA.SDK.Management.IUsersApiClient.GetUsers(global::CALRERA.Shared.Operations.ListUsersRequest rquest)
+            global::System.Threading.Tasks.Task<CodeBlocks.Web.Operations.OperationPagedResult<global::CALRERA.Shared.Model.User>> global::CALRERA.SDK.Management.IUsersApiClient.GetUsers(global::CALRERA.Shared.Operations.ListUsersRequest request)
             {
                 // This mirrors the public GetUsers for interface callers.
-                var arguments = new object[] { rquest };
+                var arguments = new object[] { request };
                 var func = requestBuilder.BuildRestResultFuncForMethod("GetUsers", new global::System.Type[] { typeof(global::CALRERA.Shared.Operations.ListUsersRequest) });
                 return (global::System.Threading.Tasks.Task<CodeBlocks.Web.Operations.OperationPagedResult<global::CALRERA.Shared.Model.User>>)func(Client, arguments);
             }

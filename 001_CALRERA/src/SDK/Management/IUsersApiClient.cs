@@ -12,7 +12,7 @@ namespace CALRERA.SDK.Management;
 public interface IUsersApiClient : IAuthorizedApiClient
 {
     [Get("/api/users")]
-    Task<OperationPagedResult<User>> GetUsers([Query] ListUsersRequest rquest);
+    Task<OperationPagedResult<User>> GetUsers([Query] ListUsersRequest request);
 
     [Get("/api/users/{id}")]
     Task<OperationResult<User>> GetUser(string id);
