@@ -6,7 +6,7 @@ using CALRERA.Shared.Operations;
 namespace CALRERA.SDK.Management;
 
 /// <summary>
-/// Refit contract written from its checked-in implementation; routes follow the V1/V2 conventions of the other clients.
+/// Refit contract for content details.
 /// </summary>
 public interface ITMCClient
 {

@@ -7,7 +7,7 @@ using CALRERA.Shared.Operations;
 namespace CALRERA.SDK.Management.Customers.V2;
 
 /// <summary>
-/// Refit contract written from its checked-in implementation; routes follow the V1/V2 conventions of the other clients.
+/// Refit contract for a customer's content categories.
 /// </summary>
 public interface ICustomersApiClient : IAuthorizedApiClient
 {

@@ -7,7 +7,7 @@ using CALRERA.Shared.Operations.V2.Customers.Operations;
 namespace CALRERA.SDK.Management.FleetUnits.V2;
 
 /// <summary>
-/// Refit contract written from its checked-in implementation; routes follow the V1/V2 conventions of the other clients.
+/// Refit contract for fleet units.
 /// </summary>
 public interface IFleetUnitApiClient
 {

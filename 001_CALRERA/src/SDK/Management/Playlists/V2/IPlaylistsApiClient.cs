@@ -7,7 +7,7 @@ using CALRERA.Shared.Operations;
 namespace CALRERA.SDK.Management.Playlists.V2;
 
 /// <summary>
-/// Refit contract written from its checked-in implementation; routes follow the V1/V2 conventions of the other clients.
+/// Refit contract for playlists.
 /// </summary>
 public interface IPlaylistsApiClient : IAuthorizedApiClient
 {
