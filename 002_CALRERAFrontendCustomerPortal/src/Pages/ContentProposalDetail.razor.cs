@@ -63,9 +63,9 @@ public class ContentProposalDetail : PageComponentBase
 
     protected override void BuildRenderTree(RenderTreeBuilder builder)
     {
-        // Theme value default selects the plain Bootstrap breadcrumb and headings; every other
+        // The Default theme selects the plain Bootstrap breadcrumb and headings; every other
         // theme uses the shared breadcrumb helper and leaves headings blank.
-        var isDefaultTheme = this.AppState.ActiveTheme == default;
+        var isDefaultTheme = this.AppState.ActiveTheme == CascadingAppState.AppThemes.Default;
 
         builder.OpenElement(0, "nav");
         builder.AddAttribute(1, "aria-label", "breadcrumb");

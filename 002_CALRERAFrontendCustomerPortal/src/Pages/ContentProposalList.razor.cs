@@ -34,7 +34,7 @@ public class ContentProposalList : PageComponentBase
         builder.OpenElement(0, "nav");
         builder.AddAttribute(1, "aria-label", "breadcrumb");
         // Default theme draws a static Bootstrap breadcrumb; other themes use the shared helper.
-        if (this.AppState.ActiveTheme == default)
+        if (this.AppState.ActiveTheme == CascadingAppState.AppThemes.Default)
         {
             builder.AddMarkupContent(2, "<ol class=\"breadcrumb\"><li class=\"breadcrumb-item\"><a href=\"/\">Home</a></li>\n                <li class=\"breadcrumb-item active\" aria-current=\"page\">Content Proposals</li></ol>");
         }

@@ -102,7 +102,7 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
         {
             // The default theme gets the plain breadcrumb list and the page heading. Other themes
             // get the back-style breadcrumb and no heading text.
-            bool defaultTheme = AppState.ActiveTheme == default;
+            bool defaultTheme = AppState.ActiveTheme == CascadingAppState.AppThemes.Default;
 
             builder.OpenElement(0, "nav");
             builder.AddAttribute(1, "aria-label", "breadcrumb");

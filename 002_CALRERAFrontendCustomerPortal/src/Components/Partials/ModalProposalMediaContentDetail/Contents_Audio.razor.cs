@@ -62,8 +62,8 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
             // checkboxes.
             if (MediaContent.Contents != null && MediaContent.Contents.Count > 0) {
                 builder.OpenElement(5, "table");
-                // The dark table style applies only while ActiveTheme holds its default value.
-                builder.AddAttribute(6, "class", "table " + (AppState.ActiveTheme == default ? "table-dark" : ""));
+                // The dark table style applies only to the Default theme.
+                builder.AddAttribute(6, "class", "table " + (AppState.ActiveTheme == CascadingAppState.AppThemes.Default ? "table-dark" : ""));
                 builder.OpenElement(7, "tbody");
                 builder.AddMarkupContent(8, "<tr><td class=\"text-center\" style=\"width: 30%;\"></td>\n                    <td style=\"width: 64%;\"></td>\n                    <td style=\"width: 6%;\"><div class=\"text-center text-nowrap\" style=\"font-size: 14px\">\n                            Select to request removal\n                        </div></td></tr>\n                ");
 

@@ -43,11 +43,11 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
         private bool IsAllContentsToRemove => MediaContent.Contents.Select(y => y.ProposalContentId).ToList().All(x => ProposalContentsToRemove.Contains(x));
 
         /// <summary>
-        /// Only the default theme value and TORRIDOR produce markup. Any other theme renders nothing.
+        /// Only the Default and TORRIDOR themes produce markup. Any other theme renders nothing.
         /// </summary>
         protected override void BuildRenderTree(RenderTreeBuilder builder)
         {
-            if (AppState.ActiveTheme == default(AppThemes))
+            if (AppState.ActiveTheme == AppThemes.Default)
             {
                 BuildDefaultTheme(builder);
                 return;
