@@ -71,7 +71,7 @@ public class ContentProposalList : PageComponentBase
             gridBuilder.OpenComponent<GridPageSettings>(18);
             gridBuilder.AddAttribute(19, "PageSize", 10);
             // Page size choices offered to the user; 10 is the starting size.
-            gridBuilder.AddAttribute(20, "PageSizes", (object)new int[] { 5, 10, 20, 50 });
+            gridBuilder.AddAttribute(20, "PageSizes", new int[] { 5, 10, 20, 50 });
             gridBuilder.CloseComponent();
             gridBuilder.AddMarkupContent(21, "\n    ");
 

@@ -15,7 +15,6 @@ using CALRERA.Shared.Model;
 using CALRERA.Frontend.CustomerPortal.Models;
 using CALRERA.Frontend.CustomerPortal.Components;
 using CALRERA.Frontend.CustomerPortal.Shared;
-using Ardalis.SmartEnum;
 
 namespace CALRERA.Frontend.CustomerPortal.Pages
 {
@@ -165,7 +164,7 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
             builder.AddAttribute(47, "Mode", VisualMode.CheckBox);
             // The multiselect shows Name and stores Id, so IFESystemsSelected holds system ids
             // that are matched against the ids of ContentModel.IFESystems.
-            builder.AddAttribute(48, "DataSource", (IEnumerable<IFESystemModel>)IFESystems);
+            builder.AddAttribute(48, "DataSource", IFESystems);
             builder.AddAttribute(49, "FilterBarPlaceholder", "Search by system name");
             builder.AddAttribute(50, "PopupHeight", "350px");
             builder.AddAttribute(51, "Value", IFESystemsSelected);
@@ -329,7 +328,7 @@ namespace CALRERA.Frontend.CustomerPortal.Pages
                             {
                                 formats.Add(new()
                                 {
-                                    Name = SmartEnum<ContentQualityType>.FromValue(ifeSystem.VideoQualityValue.Value).Name,
+                                    Name = ContentQualityType.FromValue(ifeSystem.VideoQualityValue.Value).Name,
                                     Id = ifeSystem.VideoQualityValue.Value
                                 });
                             }

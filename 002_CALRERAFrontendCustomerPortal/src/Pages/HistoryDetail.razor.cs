@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Ardalis.SmartEnum;
 using Microsoft.AspNetCore.Components;
 using Microsoft.Extensions.Options;
 using Microsoft.JSInterop;
@@ -241,13 +240,13 @@ public partial class HistoryDetail : PageComponentBase, IDisposable {
                             }
                         }
                         // Keeps one format per quality value across all systems.
-                        // SmartEnum.FromValue throws if the value is not a defined
+                        // ContentQualityType.FromValue throws if the value is not a defined
                         // ContentQualityType.
                         if (ifeSystem.VideoQualityValue != null && formats.All(x => x.Id != ifeSystem.VideoQualityValue))
                         {
                             formats.Add(new FormatModel
                             {
-                                Name = SmartEnum<ContentQualityType, int>.FromValue(ifeSystem.VideoQualityValue.Value).Name,
+                                Name = ContentQualityType.FromValue(ifeSystem.VideoQualityValue.Value).Name,
                                 Id = ifeSystem.VideoQualityValue.Value
                             });
                         }

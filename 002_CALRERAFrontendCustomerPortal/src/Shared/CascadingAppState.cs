@@ -50,7 +50,7 @@ namespace CALRERA.Frontend.CustomerPortal.Shared
         protected override void BuildRenderTree(RenderTreeBuilder __builder)
         {
             __builder.OpenComponent<CascadingValue<CascadingAppState>>(0);
-            __builder.AddAttribute(1, "Value", (CascadingAppState)(this));
+            __builder.AddAttribute(1, "Value", this);
             __builder.AddAttribute(2, "ChildContent", (RenderFragment)((__builder2) =>
             {
                 __builder2.AddContent(3, ChildContent);

@@ -213,11 +213,11 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
             var proposalContentsResult = await ProposalsApiClient.GetProposalMediaContents((int)this.ProposalId, new GetProposalMediaContentsRequest() {
                 SearchText = default,
                 Page = default,
-                PageSize = (int?)1000
+                PageSize = 1000
             });
 
             if (proposalContentsResult != null && proposalContentsResult.Success) {
-                _ = proposalContentsResult.Data.Where((ProposalMediaContentsListItemExt x) => x.MediaContentTypeName == "Audio").ToList();
+                _ = proposalContentsResult.Data.Where(x => x.MediaContentTypeName == "Audio").ToList();
             }
         }
         /// <summary>
@@ -231,7 +231,7 @@ namespace CALRERA.Frontend.CustomerPortal.Components.Partials.ModalProposalMedia
             var contentsResult = await this.ProposalsApiClient.GetProposalMediaContents(proposalId, new GetProposalMediaContentsRequest() {
                 SearchText = default,
                 Page = default,
-                PageSize = (int?)1000
+                PageSize = 1000
             });
 
             if (contentsResult != null && contentsResult.Success)

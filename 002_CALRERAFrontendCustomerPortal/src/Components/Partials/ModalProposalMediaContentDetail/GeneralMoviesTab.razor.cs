@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.Linq;
 using System.Threading.Tasks;
-using Ardalis.SmartEnum;
 using CodeBlocks.Core.Model;
 using Microsoft.AspNetCore.Components;
 using Microsoft.AspNetCore.Components.Rendering;
@@ -94,7 +93,7 @@ public class GeneralMoviesTab : ComponentBase
         builder.OpenElement(12, "div");
         builder.AddAttribute(13, "class", "icons-caption float-left");
         foreach (ProposalMediaContentTag tag in MediaContent.MediaContentTags)
-            RenderAward(builder, "fas " + tag.CssClass, ((SmartEnum<ProposalMediaContentTag, int>)tag).Name);
+            RenderAward(builder, "fas " + tag.CssClass, tag.Name);
         // A label or an icon alone is enough to show the custom award. With an empty Icon the
         // class becomes "fas fa-", and with a null Label the span is left empty.
         if (!string.IsNullOrEmpty(MediaContent.Label) || !string.IsNullOrEmpty(MediaContent.Icon))
