@@ -114,8 +114,7 @@ namespace CALRERA.Frontend.CustomerPortal.Shared
         /// </summary>
         protected async Task<bool> ShowConfirmationDialog(string description)
         {
-            var Result = await DialogServices.PromptAsync(new SFConfirmationDialogOptions() { Content = description });
-            return Result;
+            return await DialogServices.PromptAsync(new SFConfirmationDialogOptions() { Content = description });
         }
 
 
