@@ -161,18 +161,18 @@ public class ContentProposalDetail : PageComponentBase
         this.StateHasChanged();
 
         // The id is narrowed to int for the V3 client; a value above int.MaxValue would wrap.
-        var movies = await this.GetProjectProposalContents((int)this.ProposalId);
-        if (movies is not null && movies.Count > 0)
+        var mediaContents = await this.GetProjectProposalContents((int)this.ProposalId);
+        if (mediaContents is not null && mediaContents.Count > 0)
         {
-            this.ContentViewPartialModel.LoadData(movies);
+            this.ContentViewPartialModel.LoadData(mediaContents);
             
             // Preloads removals the customer already requested, so reopening a proposal keeps
             // earlier selections. Ids are appended without deduplication.
-            foreach (var movie in movies)
+            foreach (var mediaContent in mediaContents)
             {
-                if (movie.ProposalContentsCustomerRequestRemove != null)
+                if (mediaContent.ProposalContentsCustomerRequestRemove != null)
                 {
-                    this.ProposalContentsToRemove.AddRange(movie.ProposalContentsCustomerRequestRemove);
+                    this.ProposalContentsToRemove.AddRange(mediaContent.ProposalContentsCustomerRequestRemove);
                 }
             }
         }

@@ -38,7 +38,7 @@ public partial class HistoryDetail : PageComponentBase, IDisposable {
     private CALRERA.SDK.Management.Projects.V2.IProjectsApiClient ProjectsApiClient { get; set; } = default!;
 
     private Dictionary<string, List<ContentModel>> MovieGrids = new Dictionary<string, List<ContentModel>>();
-    private Dictionary<string, List<ContentModel>> SerieGrids = new Dictionary<string, List<ContentModel>>();
+    private Dictionary<string, List<ContentModel>> SeriesGrids = new Dictionary<string, List<ContentModel>>();
     private Dictionary<string, List<ContentModel>> AudioGrids = new Dictionary<string, List<ContentModel>>();
 
     private Dictionary<string, List<ContentModel>> FilteredMovieGrids {
@@ -58,7 +58,7 @@ public partial class HistoryDetail : PageComponentBase, IDisposable {
     private Dictionary<string, List<ContentModel>> FilteredSeriesGrids {
         get {
             if (IFESystemsSelected.Any() && IFESystemsSelected.Count > 0) {
-                return this.SerieGrids.Where(pc => pc.Value.Any(x => x.IFESystems.Any(i => IFESystemsSelected.Any(b => b == i.Id))))
+                return this.SeriesGrids.Where(pc => pc.Value.Any(x => x.IFESystems.Any(i => IFESystemsSelected.Any(b => b == i.Id))))
                 .ToDictionary(p => p.Key, p => p.Value);
             }
             return new Dictionary<string, List<ContentModel>>();
@@ -160,7 +160,7 @@ public partial class HistoryDetail : PageComponentBase, IDisposable {
             this.ProposalTimeframe = string.Empty;
             this.ProposalName = string.Empty;
             this.MovieGrids = new Dictionary<string, List<ContentModel>>();
-            this.SerieGrids = new Dictionary<string, List<ContentModel>>();
+            this.SeriesGrids = new Dictionary<string, List<ContentModel>>();
             this.AudioGrids = new Dictionary<string, List<ContentModel>>();
             this.ShownProposalId = 0;
             this.DateValueOld = this.DateValue;
@@ -289,7 +289,7 @@ public partial class HistoryDetail : PageComponentBase, IDisposable {
                     if (!MovieGrids.TryAdd(key, contents)) MovieGrids[key].AddRange(contents);
                     break;
                 case "TV":
-                    if (!SerieGrids.TryAdd(key, contents)) SerieGrids[key].AddRange(contents);
+                    if (!SeriesGrids.TryAdd(key, contents)) SeriesGrids[key].AddRange(contents);
                     break;
                 case "Audio":
                     if (!AudioGrids.TryAdd(key, contents)) AudioGrids[key].AddRange(contents);
